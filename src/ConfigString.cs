@@ -1,0 +1,37 @@
+using System.Windows.Forms;
+
+
+namespace TeeConfigurer
+{
+	public class ConfigString
+	{
+		protected string	name;
+		protected string	value;
+
+		public ConfigString()
+		{
+		}
+
+		//Properties
+		public virtual string Value
+		{
+			get { return value; }
+			set { this.value = value;}
+		}
+
+		public virtual string Name
+		{
+			get { return name; }
+			set { name = value;}
+		}
+
+		/// <summary>
+		/// A shallow copy; in BindString the commands list is shared between the copy and the
+		/// original.
+		/// </summary>
+		public virtual ConfigString Clone()
+		{
+			return (ConfigString)this.MemberwiseClone();
+		}
+	}
+}
