@@ -16,13 +16,10 @@ namespace TeeConfigurer
 
 		#region Constructors
 
-		/// <summary>
-		/// This constructor leaves colB null, so SaveConfigFile and the bind methods fail until a
-		/// file is loaded.
-		/// </summary>
 		public Config()
 		{
 			col = new ArrayList();
+			colB = new ArrayList();
 		}
 
 		public Config(string Path)
@@ -86,9 +83,7 @@ namespace TeeConfigurer
 			while(!sr.EndOfStream)
 			{
 				string str = sr.ReadLine();
-                // Trim returns a new string that is not stored here, so leading spaces stay and
-                // give an empty name.
-                str.Trim();
+                str = str.Trim();
                 string bind;
                 int i = str.IndexOf(" ");
                 ConfigString cs = new ConfigString();
@@ -132,9 +127,9 @@ namespace TeeConfigurer
                         }
                         break;
                     default:
-                        // With no space in the line, IndexOf gives -1, so the value is the whole
-                        // line.
-                        cs.Value = str.Substring(str.IndexOf(" ") + 1).Trim();
+                        // A line with no space keeps its null value.
+                        if (i != -1)
+                            cs.Value = str.Substring(i + 1).Trim();
                         AddItem(cs);
                         break;
                 }

@@ -38,8 +38,8 @@ namespace TeeConfigurer
 			get { return value; }
 			set 
 			{ 
-				// Each assignment appends to commands without clearing it, so setting Value twice
-				// doubles the list. For "a; b;" the list gains a, b and an empty entry.
+				// For "a; b;" the list holds a, b and an empty entry.
+				commands.Clear();
 				this.value = value.Trim();
 				string s = this.value.Trim();
 				int i = s.IndexOf(";");
@@ -64,18 +64,19 @@ namespace TeeConfigurer
 		{
 			commands.Remove(Command);
 			
-			// Rebuilding the string puts a ';' before every entry, so commands a and b give
-			// ";a;b".
+			// Rebuilding the string puts a ';' between entries, so commands a and b give "a;b".
 			value = "";
 			for(int i = 0; i < commands.Count; i++)
 			{
-				value += ";" + (string)commands[i];
+				value += (i == 0 ? "" : ";") + (string)commands[i];
 			}
 		}
 
 		public override ConfigString Clone()
 		{
-			return (ConfigString)this.MemberwiseClone();
+			BindString bs = (BindString)this.MemberwiseClone();
+			bs.commands = new ArrayList(commands);
+			return bs;
 		}
 	}
 }

@@ -26,8 +26,7 @@ namespace TeeConfigurer
 		}
 
 		/// <summary>
-		/// A shallow copy; in BindString the commands list is shared between the copy and the
-		/// original.
+		/// A shallow copy; BindString gives its copy a commands list of its own.
 		/// </summary>
 		public virtual ConfigString Clone()
 		{

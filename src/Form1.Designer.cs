@@ -496,7 +496,7 @@ namespace TeeConfigurer
             this.label_cl_mouse_deadzone.Name = "label_cl_mouse_deadzone";
             this.label_cl_mouse_deadzone.Size = new System.Drawing.Size(104, 13);
             this.label_cl_mouse_deadzone.TabIndex = 15;
-            this.label_cl_mouse_deadzone.Tag = "cl_mouse_dadzone;Max distance between mouse and player, before camera movement";
+            this.label_cl_mouse_deadzone.Tag = "cl_mouse_deadzone;Max distance between mouse and player, before camera movement";
             this.label_cl_mouse_deadzone.Text = "cl_mouse_deadzone";
             this.label_cl_mouse_deadzone.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 

@@ -27,7 +27,7 @@ namespace TeeConfigurer
             string localconfig;
             string defaultconfig = Application.StartupPath + "\\" + Program.DefaultConfigPath;
             defcfg = new Config(defaultconfig);
-            localconfig = Program.teePath + "\\" + Program.ProfileDirPath + @"\settings.cfg";
+            localconfig = Path.Combine(Program.teePath, Program.ProfileDirPath, "settings.cfg");
             FileInfo finfo = new FileInfo(localconfig);
             // On first use the local settings file is created from the default config.
             if (!finfo.Exists)

@@ -28,8 +28,8 @@ namespace TeeConfigurer
 			DirectoryInfo di = new DirectoryInfo(path);
 			foreach(FileInfo file in di.GetFiles())
 			{
-				// The comparison is exact and case-sensitive, so "README.txt" is kept in the list.
-				if(file.Name != "install.bat" && file.Name != "readme.txt")
+				// The comparison ignores case, so "README.txt" is left out too.
+				if(file.Name.ToLowerInvariant() != "install.bat" && file.Name.ToLowerInvariant() != "readme.txt")
 				{	
 					files.Add(file);
 				}
