@@ -80,62 +80,75 @@ namespace TeeConfigurer
 
 			FileStream f = new FileStream(Path, FileMode.Open);
 			StreamReader sr = new StreamReader(f);
-			while(!sr.EndOfStream)
+			try
 			{
-				string str = sr.ReadLine();
-                str = str.Trim();
-                string bind;
-                int i = str.IndexOf(" ");
-                ConfigString cs = new ConfigString();
-                // A line with no space becomes a name with a null value.
-                if (i == -1)
-                {
-                    cs.Name = str;
-                }
-                else
-                {
-                    //grab keyname
-                    cs.Name = str.Substring(0, i);
-                }
-                switch (cs.Name)
-                {
-                    case "unbindall":
-                        break;
-                    case "":
-                        break;
-                    case "bind":
-                        {
-                            BindString bs = new BindString();
-                            // For the line bind a "say hi", bind is a "say hi", the name is a and
-                            // the value is say hi. This assumes the value is wrapped in quotes.
-                            bind = str.Substring(str.IndexOf(" ") + 1).Trim();
-                            bs.Name = bind.Substring(0, bind.IndexOf(" "));
-                            i = bind.IndexOf("\"");
-                            bs.Value = bind.Substring(i + 1, bind.Length - i - 2).Trim();
-                            AddBind(bs);
-                        }
-                        break;
-                    case "tune":
-                        {
-                            bind = str.Substring(str.IndexOf(" ") + 1).Trim();
-                            i = bind.IndexOf(" ");
-                            // Tuning values are stored under two words, so "tune gravity 0.5" has
-                            // the name "tune gravity" and the value 0.5.
-                            cs.Name += " " + bind.Substring(0, i);
-                            cs.Value = bind.Substring(i + 1).Trim();
+				while(!sr.EndOfStream)
+				{
+					string str = sr.ReadLine();
+                    str = str.Trim();
+                    string bind;
+                    int i = str.IndexOf(" ");
+                    ConfigString cs = new ConfigString();
+                    // A line with no space becomes a name with a null value.
+                    if (i == -1)
+                    {
+                        cs.Name = str;
+                    }
+                    else
+                    {
+                        //grab keyname
+                        cs.Name = str.Substring(0, i);
+                    }
+                    switch (cs.Name)
+                    {
+                        case "unbindall":
+                            break;
+                        case "":
+                            break;
+                        case "bind":
+                            {
+                                BindString bs = new BindString();
+                                // For the line bind a "say hi", bind is a "say hi", the name is a and
+                                // the value is say hi. A value without quotes is taken as it stands,
+                                // and a key alone gets an empty value.
+                                bind = str.Substring(str.IndexOf(" ") + 1).Trim();
+                                int j = bind.IndexOf(" ");
+                                bs.Name = j == -1 ? bind : bind.Substring(0, j);
+                                i = bind.IndexOf("\"");
+                                if (i != -1)
+                                    bs.Value = bind.Substring(i + 1, bind.Length - i - 2).Trim();
+                                else
+                                    bs.Value = j == -1 ? "" : bind.Substring(j + 1).Trim();
+                                AddBind(bs);
+                            }
+                            break;
+                        case "tune":
+                            {
+                                bind = str.Substring(str.IndexOf(" ") + 1).Trim();
+                                i = bind.IndexOf(" ");
+                                // Tuning values are stored under two words, so "tune gravity 0.5" has
+                                // the name "tune gravity" and the value 0.5. A name with no value
+                                // keeps its null value.
+                                cs.Name += " " + (i == -1 ? bind : bind.Substring(0, i));
+                                if (i != -1)
+                                    cs.Value = bind.Substring(i + 1).Trim();
+                                AddItem(cs);
+                            }
+                            break;
+                        default:
+                            // A line with no space keeps its null value.
+                            if (i != -1)
+                                cs.Value = str.Substring(i + 1).Trim();
                             AddItem(cs);
-                        }
-                        break;
-                    default:
-                        // A line with no space keeps its null value.
-                        if (i != -1)
-                            cs.Value = str.Substring(i + 1).Trim();
-                        AddItem(cs);
-                        break;
-                }
+                            break;
+                    }
+				}
 			}
-			sr.Close();
-			f.Close();
+			finally
+			{
+				sr.Close();
+				f.Close();
+			}
 		}
         #endregion
 

@@ -175,63 +175,69 @@ namespace TeeConfigurer
 
             string orig_name, orig_skin;
 
-            // Each pass reads one name/skin pair, so the file is expected to hold an even number
-            // of lines.
-            while (!sr_match.EndOfStream)
+            try
             {
-                orig_name = sr_match.ReadLine();
-                skin_file = new FileInfo(Program.teePath + @"\data\" + orig_name);
-                orig_skin = sr_match.ReadLine();
-
-                // The name line is copied through unchanged so the rewritten file keeps the same
-                // order and count of records.
-                sw_temp_match.WriteLine(orig_name);
-
-                bool foundInChange = false;
-                foreach (Part part in skin.Parts())
+                // Each pass reads one name/skin pair, so the file is expected to hold an even number
+                // of lines.
+                while (!sr_match.EndOfStream)
                 {
-                    foreach (FileInfo partfile in part.Files())
+                    orig_name = sr_match.ReadLine();
+                    skin_file = new FileInfo(Program.teePath + @"\data\" + orig_name);
+                    orig_skin = sr_match.ReadLine();
+
+                    // The name line is copied through unchanged so the rewritten file keeps the same
+                    // order and count of records.
+                    sw_temp_match.WriteLine(orig_name);
+
+                    bool foundInChange = false;
+                    foreach (Part part in skin.Parts())
                     {
-                        if (skin_file.Name == partfile.Name)
+                        foreach (FileInfo partfile in part.Files())
                         {
-                            partfile.CopyTo(skin_file.FullName, true);
-                            foundInChange = true;
-                            sw_temp_match.WriteLine(skin.Name);
-                            break;
+                            if (skin_file.Name == partfile.Name)
+                            {
+                                partfile.CopyTo(skin_file.FullName, true);
+                                foundInChange = true;
+                                sw_temp_match.WriteLine(skin.Name);
+                                break;
+                            }
                         }
                     }
-                }
 
-                // Files the chosen skin lacks are recorded under the default skin.
-                if (!foundInChange)
-                {
-                    sw_temp_match.WriteLine(Program.DefaultSkinName);
-
-                    // The default image is copied back only when the record says another skin's
-                    // file is in place, which avoids rewriting files that are already default.
-                    if (orig_skin != Program.DefaultSkinName)
+                    // Files the chosen skin lacks are recorded under the default skin.
+                    if (!foundInChange)
                     {
-                        foreach (Part part in s.Items(Program.DefaultSkinName).Parts())
+                        sw_temp_match.WriteLine(Program.DefaultSkinName);
+
+                        // The default image is copied back only when the record says another skin's
+                        // file is in place, which avoids rewriting files that are already default.
+                        if (orig_skin != Program.DefaultSkinName)
                         {
-                            foreach (FileInfo xfile in part.Files())
+                            foreach (Part part in s.Items(Program.DefaultSkinName).Parts())
                             {
-                                if (skin_file.Name == xfile.Name)
+                                foreach (FileInfo xfile in part.Files())
                                 {
-                                    xfile.CopyTo(skin_file.FullName, true);
-                                    break;
+                                    if (skin_file.Name == xfile.Name)
+                                    {
+                                        xfile.CopyTo(skin_file.FullName, true);
+                                        break;
+                                    }
                                 }
                             }
                         }
                     }
                 }
             }
-
-            // Both streams are closed before the temp file is copied over, because the match file
-            // is still open for reading until then.
-            sr_match.Close();
-            sw_temp_match.Close();
-            fs_match.Close();
-            fs_temp_match.Close();
+            finally
+            {
+                // Both streams are closed before the temp file is copied over, because the match
+                // file is still open for reading until then, and they are closed also when a copy
+                // fails.
+                sr_match.Close();
+                sw_temp_match.Close();
+                fs_match.Close();
+                fs_temp_match.Close();
+            }
 
             // The new content is built in a separate file and copied over only after every record
             // is processed.
@@ -244,7 +250,10 @@ namespace TeeConfigurer
         private void tV_AfterSelect(object sender, TreeViewEventArgs e)
         {
             // The bitmap matches the box size at the moment of drawing, so it must be redrawn
-            // whenever the box size changes.
+            // whenever the box size changes. A box shrunk to nothing, as in a minimized window,
+            // keeps its last bitmap until it grows again.
+            if (pB.Width == 0 || pB.Height == 0)
+                return;
             Bitmap b = new Bitmap(pB.Width, pB.Height);
             Graphics g = Graphics.FromImage(b);
             g.Clear(pB.BackColor);
@@ -272,11 +281,18 @@ namespace TeeConfigurer
                     im_height = im_height / k;
                 }
                 g.DrawImage(myImage, (pB.Width - im_width) / 2, (pB.Height - im_height) / 2, im_width, im_height);
+                myImage.Dispose();
             }
             else
-                g.DrawString(e.Node.Text, new Font("Courier New", 15), Brushes.Black, new Point(0, 0));
+                using (Font font = new Font("Courier New", 15))
+                    g.DrawString(e.Node.Text, font, Brushes.Black, new Point(0, 0));
+            g.Dispose();
 
+            // The bitmap shown before is released once the new one is in place.
+            Image shown = pB.Image;
             pB.Image = (Image)b;
+            if (shown != null)
+                shown.Dispose();
         }
 
         private void buttonPlay_Click(object sender, EventArgs e)

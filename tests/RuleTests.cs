@@ -19,18 +19,20 @@ namespace TeeConfigurer.Tests
             {
                 File.WriteAllLines(dir + "/default.cfg", new string[] { "player_name nameless tee", "cl_showfps 0" });
                 File.WriteAllLines(dir + "/settings.cfg", new string[] { "player_name nameless tee", "   cl_showfps 1", "clan_name ",
-                    "tune gravity 0.5", "unbindall", "bind mouse1 \"+fire; +hook\"" });
+                    "tune gravity 0.5", "tune hook_length", "unbindall", "bind mouse1 \"+fire; +hook\"", "bind x" });
                 Config cfg = new Config(dir + "/settings.cfg");
 
-                Assert.Equal(4, cfg.Items().Count);
+                Assert.Equal(5, cfg.Items().Count);
                 Assert.Equal("nameless tee", cfg.Items("player_name").Value);
                 Assert.Equal("1", cfg.Items("cl_showfps").Value);
                 Assert.True(String.IsNullOrEmpty(cfg.Items("clan_name").Value));
                 Assert.Equal("0.5", cfg.Items("tune gravity").Value);
                 Assert.Equal(new object[] { "+fire", "+hook" }, cfg.Binds("mouse1").Commands().ToArray());
+                Assert.True(String.IsNullOrEmpty(cfg.Items("tune hook_length").Value));
+                Assert.Equal("", cfg.Binds("x").Value);
 
                 cfg.SaveConfigFile(new Config(dir + "/default.cfg"));
-                Assert.Equal(new string[] { "cl_showfps 1", "clan_name ", "tune gravity 0.5", "unbindall", "bind mouse1 \"+fire; +hook\"" },
+                Assert.Equal(new string[] { "cl_showfps 1", "clan_name ", "tune gravity 0.5", "tune hook_length ", "unbindall", "bind mouse1 \"+fire; +hook\"", "bind x \"\"" },
                     File.ReadAllLines(dir + "/settings.cfg"));
             }
             finally

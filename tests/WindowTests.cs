@@ -155,7 +155,8 @@ namespace TeeConfigurer.Tests
                 PictureBox box = game.Find<PictureBox>("pB");
 
                 tree.SelectedNode = tree.Nodes[0];
-                Assert.Equal(box.BackColor.ToArgb(), ((Bitmap)box.Image).GetPixel(box.Width / 2, box.Height / 2).ToArgb());
+                Image first = box.Image;
+                Assert.Equal(box.BackColor.ToArgb(), ((Bitmap)first).GetPixel(box.Width / 2, box.Height / 2).ToArgb());
 
                 foreach (TreeNode node in tree.Nodes[0].Nodes)
                     if (node.Text == "wide.png")
@@ -163,6 +164,8 @@ namespace TeeConfigurer.Tests
                 Bitmap shown = (Bitmap)box.Image;
                 Assert.Equal(Color.Blue.ToArgb(), shown.GetPixel(2, box.Height / 2).ToArgb());
                 Assert.Equal(box.BackColor.ToArgb(), shown.GetPixel(box.Width / 2, 2).ToArgb());
+                // The bitmap shown before is released.
+                Assert.Throws<ArgumentException>(() => first.Width);
             }
         }
 
