@@ -84,13 +84,11 @@ namespace TeeConfigurer
         {
             string option_name;
             ConfigString cs;
-            TabPage currentpage;
             foreach (TabPage page in tabControl.TabPages)
             {
-                currentpage = page;
-                if ((currentpage) != (tabPageSkin))
+                if (page != tabPageSkin)
                 {
-                    foreach (Control ctrl in currentpage.Controls)
+                    foreach (Control ctrl in page.Controls)
                     {
                         try
                         {
@@ -108,7 +106,7 @@ namespace TeeConfigurer
                             ConfigString defcs = defcfg.Items(option_name);
                             if (defcs == null)
                                 continue;
-                            cfg.AddItem((ConfigString)defcs.Clone());
+                            cfg.AddItem(defcs.Clone());
                             cs = cfg.Items(option_name);
                         }
 
@@ -290,7 +288,7 @@ namespace TeeConfigurer
 
             // The bitmap shown before is released once the new one is in place.
             Image shown = pB.Image;
-            pB.Image = (Image)b;
+            pB.Image = b;
             if (shown != null)
                 shown.Dispose();
         }
@@ -400,7 +398,7 @@ namespace TeeConfigurer
 
         private void buttonBindAdd_Click(object sender, EventArgs e)
         {
-            ListViewItem item = new ListViewItem(); ;
+            ListViewItem item = new ListViewItem();
         }
     }
 }
