@@ -86,7 +86,7 @@ namespace TeeConfigurer
 				{
 					string str = sr.ReadLine();
                     str = str.Trim();
-                    string bind;
+                    string rest;
                     int i = str.IndexOf(" ");
                     ConfigString cs = new ConfigString();
                     // A line with no space becomes a name with a null value.
@@ -108,30 +108,30 @@ namespace TeeConfigurer
                         case "bind":
                             {
                                 BindString bs = new BindString();
-                                // For the line bind a "say hi", bind is a "say hi", the name is a and
+                                // For the line bind a "say hi", rest is a "say hi", the name is a and
                                 // the value is say hi. A value without quotes is taken as it stands,
                                 // and a key alone gets an empty value.
-                                bind = str.Substring(str.IndexOf(" ") + 1).Trim();
-                                int j = bind.IndexOf(" ");
-                                bs.Name = j == -1 ? bind : bind.Substring(0, j);
-                                i = bind.IndexOf("\"");
+                                rest = str.Substring(str.IndexOf(" ") + 1).Trim();
+                                int j = rest.IndexOf(" ");
+                                bs.Name = j == -1 ? rest : rest.Substring(0, j);
+                                i = rest.IndexOf("\"");
                                 if (i != -1)
-                                    bs.Value = bind.Substring(i + 1, bind.Length - i - 2).Trim();
+                                    bs.Value = rest.Substring(i + 1, rest.Length - i - 2).Trim();
                                 else
-                                    bs.Value = j == -1 ? "" : bind.Substring(j + 1).Trim();
+                                    bs.Value = j == -1 ? "" : rest.Substring(j + 1).Trim();
                                 AddBind(bs);
                             }
                             break;
                         case "tune":
                             {
-                                bind = str.Substring(str.IndexOf(" ") + 1).Trim();
-                                i = bind.IndexOf(" ");
+                                rest = str.Substring(str.IndexOf(" ") + 1).Trim();
+                                i = rest.IndexOf(" ");
                                 // Tuning values are stored under two words, so "tune gravity 0.5" has
                                 // the name "tune gravity" and the value 0.5. A name with no value
                                 // keeps its null value.
-                                cs.Name += " " + (i == -1 ? bind : bind.Substring(0, i));
+                                cs.Name += " " + (i == -1 ? rest : rest.Substring(0, i));
                                 if (i != -1)
-                                    cs.Value = bind.Substring(i + 1).Trim();
+                                    cs.Value = rest.Substring(i + 1).Trim();
                                 AddItem(cs);
                             }
                             break;

@@ -10,7 +10,7 @@ namespace TeeConfigurer
 {
     public partial class Form1 : Form
     {
-        protected Skins s;
+        protected Skins skins;
         protected Config cfg;
         protected Config defcfg;
         protected System.Collections.ArrayList Binds = new System.Collections.ArrayList();
@@ -41,8 +41,8 @@ namespace TeeConfigurer
             // it is turned off again to show that nothing is unsaved yet.
             buttonRefreshConfig.Enabled = false;
             
-            s = new Skins(Program.teePath + Program.SkinsDirPath);
-            foreach (Skin item in s.Items())
+            skins = new Skins(Program.teePath + Program.SkinsDirPath);
+            foreach (Skin item in skins.Items())
             {
                 comboBox1.Items.Add(item.Name);
                 if (item.Name == Program.selectedSkin)
@@ -126,7 +126,7 @@ namespace TeeConfigurer
         {
             tV.Nodes.Clear();
             TreeNode tn,tn2;
-            foreach (Part part in s.Items(comboBox1.SelectedIndex).Parts())
+            foreach (Part part in skins.Items(comboBox1.SelectedIndex).Parts())
             {
                 tn = new TreeNode(part.Name);
                 tn.Tag = part;
@@ -144,12 +144,12 @@ namespace TeeConfigurer
             tV.Nodes[0].Expand();
             tV.SelectedNode = tV.Nodes[0].FirstNode;
             // Apply is offered only when the listed skin differs from the one already installed.
-            buttonApply.Enabled = Program.selectedSkin != s.Items(comboBox1.SelectedIndex).Name;
+            buttonApply.Enabled = Program.selectedSkin != skins.Items(comboBox1.SelectedIndex).Name;
         }
 
         private void buttonApply_Click(object sender, EventArgs e)
         {
-            Apply(s.Items(comboBox1.SelectedIndex));
+            Apply(skins.Items(comboBox1.SelectedIndex));
             buttonApply.Enabled = false;
         }
 
@@ -211,13 +211,13 @@ namespace TeeConfigurer
                         // file is in place, which avoids rewriting files that are already default.
                         if (orig_skin != Program.DefaultSkinName)
                         {
-                            foreach (Part part in s.Items(Program.DefaultSkinName).Parts())
+                            foreach (Part part in skins.Items(Program.DefaultSkinName).Parts())
                             {
-                                foreach (FileInfo xfile in part.Files())
+                                foreach (FileInfo defaultfile in part.Files())
                                 {
-                                    if (skin_file.Name == xfile.Name)
+                                    if (skin_file.Name == defaultfile.Name)
                                     {
-                                        xfile.CopyTo(skin_file.FullName, true);
+                                        defaultfile.CopyTo(skin_file.FullName, true);
                                         break;
                                     }
                                 }
@@ -381,19 +381,19 @@ namespace TeeConfigurer
         private void CheckBoxValueChanged(object sender, EventArgs e)
         {
             buttonRefreshConfig.Enabled = true;
-            string cs;
-            string cscheck = "0";
-            cs = ((CheckBox)sender).Tag.ToString().Substring(0, ((CheckBox)sender).Tag.ToString().IndexOf(";")).Trim();
+            string option_name;
+            string option_value = "0";
+            option_name = ((CheckBox)sender).Tag.ToString().Substring(0, ((CheckBox)sender).Tag.ToString().IndexOf(";")).Trim();
             if (((CheckBox)sender).Checked)
-                cscheck = "1";
-            cfg.Items(cs).Value = cscheck;
+                option_value = "1";
+            cfg.Items(option_name).Value = option_value;
         }
 
         private void TextBoxValueChanged(object sender, EventArgs e)
         {
             buttonRefreshConfig.Enabled = true;
-            string cs = ((TextBox)sender).Tag.ToString().Substring(0, ((TextBox)sender).Tag.ToString().IndexOf(";")).Trim();
-            cfg.Items(cs).Value = ((TextBox)sender).Text;
+            string option_name = ((TextBox)sender).Tag.ToString().Substring(0, ((TextBox)sender).Tag.ToString().IndexOf(";")).Trim();
+            cfg.Items(option_name).Value = ((TextBox)sender).Text;
         }
 
         private void buttonBindAdd_Click(object sender, EventArgs e)
